@@ -1,0 +1,53 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using _14_4_2011;
+using Xunit;
+
+// Form1 a MIDI stand-in sdileji stav (staticka pole prehravace a metronomu, WINMM_LOG).
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GoldVoice.Tests
+{
+    /// <summary>
+    /// Form1 tak, jak ho spousti Program.Main, se slozkou s obrazky jako pracovni slozkou;
+    /// privatni obsluhy a prvky formulare jsou dosazitelne jmenem.
+    /// </summary>
+    public sealed class Formular : IDisposable
+    {
+        public readonly Form1 Form;
+
+        public Formular()
+        {
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            Form = new Form1();
+            Form.Show();
+        }
+
+        public T Pole<T>(string nazev)
+        {
+            return (T)typeof(Form1).GetField(nazev, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
+        }
+
+        public void Nastav(string nazev, object hodnota)
+        {
+            typeof(Form1).GetField(nazev, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Form, hodnota);
+        }
+
+        public void Obsluha(string nazev, EventArgs e = null)
+        {
+            typeof(Form1).GetMethod(nazev, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Form, new object[] { Form, e ?? EventArgs.Empty });
+        }
+
+        public void Klavesa(Keys klavesa)
+        {
+            Obsluha("Form1_KeyDown", new KeyEventArgs(klavesa));
+        }
+
+        public void Dispose()
+        {
+            Form.Dispose();
+        }
+    }
+}
