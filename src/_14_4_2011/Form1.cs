@@ -1211,77 +1211,92 @@ namespace _14_4_2011
 
 		private void id09_klv_046_Click(object sender, EventArgs e)
 		{
-
+			zmenaPozadiKlaviaturaCer(46, id);
+			zobrazeniNotyPlatno();
 		}
 
 		private void id09_klv_047_Click(object sender, EventArgs e)
 		{
-
+			zmenaPozadiKlaviaturaCer(47, id);
+			zobrazeniNotyPlatno();
 		}
 
 		private void id09_klv_048_Click(object sender, EventArgs e)
 		{
-
+			zmenaPozadiKlaviaturaCer(48, id);
+			zobrazeniNotyPlatno();
 		}
 
 		private void id09_klv_049_Click(object sender, EventArgs e)
 		{
-
+			zmenaPozadiKlaviaturaCer(49, id);
+			zobrazeniNotyPlatno();
 		}
 
 		private void id09_klv_050_Click(object sender, EventArgs e)
 		{
-
+			zmenaPozadiKlaviaturaCer(50, id);
+			zobrazeniNotyPlatno();
 		}
 
 		private void id09_klv_051_Click(object sender, EventArgs e)
 		{
-
+			zmenaPozadiKlaviaturaCer(51, id);
+			zobrazeniNotyPlatno();
 		}
 
 		private void id09_klv_052_Click(object sender, EventArgs e)
 		{
-
+			zmenaPozadiKlaviaturaCer(52, id);
+			zobrazeniNotyPlatno();
 		}
 
 		private void id09_klv_053_Click(object sender, EventArgs e)
 		{
-
+			zmenaPozadiKlaviaturaCer(53, id);
+			zobrazeniNotyPlatno();
 		}
 
 		private void id09_klv_054_Click(object sender, EventArgs e)
 		{
-
+			zmenaPozadiKlaviaturaCer(54, id);
+			zobrazeniNotyPlatno();
 		}
 
 		private void id09_klv_055_Click(object sender, EventArgs e)
 		{
-
+			zmenaPozadiKlaviaturaCer(55, id);
+			zobrazeniNotyPlatno();
 		}
 
 		private void id09_klv_056_Click(object sender, EventArgs e)
 		{
-
+			zmenaPozadiKlaviaturaCer(56, id);
+			zobrazeniNotyPlatno();
 		}
 
 		private void id09_klv_057_Click(object sender, EventArgs e)
 		{
-			
+			zmenaPozadiKlaviaturaCer(57, id);
+			zobrazeniNotyPlatno();
 		}
 
 		private void id09_klv_058_Click(object sender, EventArgs e)
 		{
-
+			zmenaPozadiKlaviaturaCer(58, id);
+			zobrazeniNotyPlatno();
 		}
 
 		private void id09_klv_059_Click(object sender, EventArgs e)
 		{
-
+			zmenaPozadiKlaviaturaCer(59, id);
+			zobrazeniNotyPlatno();
 		}
 
 		private void id09_klv_060_Click(object sender, EventArgs e)
 		{
-
+			zmenaPozadiKlaviaturaCer(60, id);
+			zobrazeniNotyPlatno();
 		}
 
 		#endregion
