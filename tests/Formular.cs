@@ -40,6 +40,30 @@ namespace GoldVoice.Tests
                 .Invoke(Form, new object[] { Form, e ?? EventArgs.Empty });
         }
 
+        /// <summary>
+        /// Spusti obsluhu, ktera otevira dialog; az se dialog ukaze, vyplni jeho FileName a zavre ho.
+        /// </summary>
+        public void ObsluhaSDialogem(string nazev, FileDialog dialog, string soubor)
+        {
+            Timer casovac = new Timer();
+            casovac.Interval = 200;
+            casovac.Tick += delegate
+            {
+                casovac.Stop();
+                dialog.FileName = soubor;
+                foreach (Form okno in new System.Collections.ArrayList(Application.OpenForms))
+                {
+                    if (okno.Modal)
+                    {
+                        okno.Close();
+                    }
+                }
+            };
+            casovac.Start();
+            Obsluha(nazev);
+            casovac.Dispose();
+        }
+
         public void Klavesa(Keys klavesa)
         {
             Obsluha("Form1_KeyDown", new KeyEventArgs(klavesa));

@@ -358,8 +358,20 @@ namespace _14_4_2011
 
 			string nazevSouboru = saveFileDialog1.FileName;
             
+			//nazev a tempo z poli formulare, prazdne pole necha vychozi hodnotu
+			string nazev = nazevCviceni;
+			int tempoCviceni = tempo;
+			if (textBox2.Text != "")
+			{
+				nazev = textBox2.Text;
+			}
+			if (textBox4.Text != "")
+			{
+				tempoCviceni = System.Convert.ToInt32(textBox4.Text);
+			}
+
 			souborInfo.soubor s = new souborInfo.soubor();
-			s.ulozSoubor(nazevSouboru, poleTypuNot, nazevCviceni, 4, 4, tempo);
+			s.ulozSoubor(nazevSouboru, poleTypuNot, nazev, 4, 4, tempoCviceni);
 		}
 
 		//otevrit soubor *.gvo a nacteni jeho dat

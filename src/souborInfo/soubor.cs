@@ -249,7 +249,8 @@ namespace souborInfo
             // Tempo is read from bytes 12–13, low byte first. The takt bytes 8–11 are not read
             // here.
             getTempo = (int)data[13] * 256 + (int)data[12];
-            for (int i = 14; i < adresaDat; i++)
+            // The name runs from byte 14 up to the first length byte at adresaDat - 1.
+            for (int i = 14; i < adresaDat - 1; i++)
             {
                 getNazev += ((char)data[i]).ToString();
             }
