@@ -10,7 +10,7 @@ namespace _14_4_2011
     class SoundRecorder
     {
         #region Data
-        public float[] sample = new float[4096];
+        public float[] sample = new float[16384];
         #endregion Data
 
         #region Snimani a uprava dat
@@ -31,8 +31,9 @@ namespace _14_4_2011
 
             //definuj snimaci buffer
             CaptureBufferDescription captureBufferDescription = new CaptureBufferDescription();
-            // 16384 bytes hold 4096 floats, the same as the length of sample.
-            captureBufferDescription.BufferBytes = 16384;
+            // 65536 bytes hold 16384 floats, the same as the length of sample and as much as
+            // button14_Click reads.
+            captureBufferDescription.BufferBytes = 65536;
             captureBufferDescription.Format = waveFormat;
             captureBufferDescription.WaveMapped = false;
 
