@@ -64,6 +64,21 @@ namespace GoldVoice.Tests
             casovac.Dispose();
         }
 
+        /// <summary>
+        /// Radky pole (0 frekvence, 1 noty, 2 rytmika) posledniho okna s vysledky, ktere pak zavre.
+        /// </summary>
+        public static string[] RadkyVysledku(int pole)
+        {
+            formvysledek vysledek = null;
+            foreach (Form okno in Application.OpenForms)
+            {
+                vysledek = okno as formvysledek ?? vysledek;
+            }
+            string text = vysledek.Controls[pole].Text;
+            vysledek.Dispose();
+            return text.Replace("\r", "").Split('\n');
+        }
+
         public void Klavesa(Keys klavesa)
         {
             Obsluha("Form1_KeyDown", new KeyEventArgs(klavesa));

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using _14_4_2011;
 using Xunit;
 
 namespace GoldVoice.Tests
@@ -29,16 +28,10 @@ namespace GoldVoice.Tests
                     Assert.Equal("OK", f.Pole<TextBox>("textBox7").Text);
                     f.Obsluha("button14_Click");
 
-                    formvysledek vysledek = null;
-                    foreach (Form okno in Application.OpenForms)
-                    {
-                        vysledek = okno as formvysledek ?? vysledek;
-                    }
-                    string[] noty = vysledek.Controls[1].Text.Replace("\r", "").Split('\n');
+                    string[] noty = Formular.RadkyVysledku(1);
                     Assert.StartsWith("1\t", noty[6]);
                     Assert.Equal("a1", noty[6].Split('\t')[2]);
                     Assert.Equal("a1", noty[7].Split('\t')[2]);
-                    vysledek.Dispose();
                 }
             }
             finally

@@ -20,5 +20,15 @@ namespace GoldVoice.Tests
                 Assert.Equal(Color.White.ToArgb(), platno.GetPixel(100 + 27 * 4 + 5, 95).ToArgb());
             }
         }
+
+        [Fact]
+        public void ZavritUkonciHlavniOkno()
+        {
+            using (Formular f = new Formular())
+            {
+                f.Obsluha("zavřítToolStripMenuItem_Click");
+                Assert.True(f.Form.IsDisposed);
+            }
+        }
     }
 }

@@ -1,0 +1,134 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace GoldVoice.Tests
+{
+    public class WavTests
+    {
+        /// <summary>
+        /// WAV soubor se 44bajtovou hlavickou a sinusem 440 Hz, 16 bitu
+        /// </summary>
+        private static string ZapsatWav(int kanaly, int bity, int vzorku)
+        {
+            string cesta = Path.Combine(Path.GetTempPath(), "ton-" + Guid.NewGuid() + ".wav");
+            int blok = kanaly * bity / 8;
+            using (BinaryWriter w = new BinaryWriter(File.Create(cesta)))
+            {
+                w.Write("RIFF".ToCharArray());
+                w.Write(36 + vzorku * blok);
+                w.Write("WAVEfmt ".ToCharArray());
+                w.Write(16);
+                w.Write((short)1);
+                w.Write((short)kanaly);
+                w.Write(44100);
+                w.Write(44100 * blok);
+                w.Write((short)blok);
+                w.Write((short)bity);
+                w.Write("data".ToCharArray());
+                w.Write(vzorku * blok);
+                for (int i = 0; i < vzorku * kanaly; i++)
+                {
+                    w.Write((short)(10000 * Math.Sin(2 * Math.PI * 440 * (i / kanaly) / 44100)));
+                }
+            }
+            return cesta;
+        }
+
+        private static void Importovat(Formular f, string cesta)
+        {
+            f.ObsluhaSDialogem("id1_sImportWAV_click", f.Pole<OpenFileDialog>("id02_importWAV_Dialog"), cesta);
+        }
+
+        [Fact]
+        public void ImportWavUkazeUdajeAOtevrePanel()
+        {
+            string cesta = ZapsatWav(1, 16, 5000);
+            try
+            {
+                using (Formular f = new Formular())
+                {
+                    Importovat(f, cesta);
+                    Assert.True(f.Pole<Panel>("id02_pnl_001").Enabled);
+                    Assert.Equal(Path.GetFileName(cesta), f.Pole<Label>("id02_lbl_001e").Text);
+                    Assert.Equal("10KB", f.Pole<Label>("id02_lbl_002e").Text);
+                    Assert.Equal("16", f.Pole<Label>("id02_lbl_003e").Text);
+                    Assert.Equal("44100", f.Pole<Label>("id02_lbl_004e").Text);
+                }
+            }
+            finally
+            {
+                File.Delete(cesta);
+            }
+        }
+
+        [Fact]
+        public void WavVJinemFormatuPanelNeotevre()
+        {
+            string stereo = ZapsatWav(2, 16, 5000);
+            try
+            {
+                using (Formular f = new Formular())
+                {
+                    Importovat(f, stereo);
+                    Assert.False(f.Pole<Panel>("id02_pnl_001").Enabled);
+                    Assert.Equal("-", f.Pole<Label>("id02_lbl_003e").Text);
+                }
+            }
+            finally
+            {
+                File.Delete(stereo);
+            }
+        }
+
+        [Fact]
+        public void AnalyzaWavPojmenujeTon()
+        {
+            string cesta = ZapsatWav(1, 16, 180000);
+            try
+            {
+                using (Formular f = new Formular())
+                {
+                    Importovat(f, cesta);
+                    f.Obsluha("button13_Click");
+
+                    string[] noty = Formular.RadkyVysledku(1);
+                    Assert.Contains(Path.GetFileName(cesta), noty[0]);
+                    // 43 bloku po 8192 bajtech
+                    for (int k = 1; k <= 43; k++)
+                    {
+                        Assert.Equal(k + "\ta1", noty[5 + k].Split('\t')[0] + "\t" + noty[5 + k].Split('\t')[2]);
+                    }
+                }
+            }
+            finally
+            {
+                File.Delete(cesta);
+            }
+        }
+
+        [Fact]
+        public void SmazaniVratiUdajeAZavrePanel()
+        {
+            string cesta = ZapsatWav(1, 16, 5000);
+            try
+            {
+                using (Formular f = new Formular())
+                {
+                    Importovat(f, cesta);
+                    f.Obsluha("button12_Click");
+                    Assert.False(f.Pole<Panel>("id02_pnl_001").Enabled);
+                    foreach (string popisek in new[] { "id02_lbl_001e", "id02_lbl_002e", "id02_lbl_003e", "id02_lbl_004e" })
+                    {
+                        Assert.Equal("-", f.Pole<Label>(popisek).Text);
+                    }
+                }
+            }
+            finally
+            {
+                File.Delete(cesta);
+            }
+        }
+    }
+}
