@@ -29,11 +29,6 @@ namespace GoldVoice.Tests
             return (T)typeof(Form1).GetField(nazev, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
         }
 
-        public void Nastav(string nazev, object hodnota)
-        {
-            typeof(Form1).GetField(nazev, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Form, hodnota);
-        }
-
         public void Obsluha(string nazev, EventArgs e = null)
         {
             typeof(Form1).GetMethod(nazev, BindingFlags.Instance | BindingFlags.NonPublic)

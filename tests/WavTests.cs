@@ -10,10 +10,10 @@ namespace GoldVoice.Tests
         /// <summary>
         /// WAV soubor se 44bajtovou hlavickou a sinusem 440 Hz, 16 bitu
         /// </summary>
-        private static string ZapsatWav(int kanaly, int bity, int vzorku)
+        private static string ZapsatWav(int kanaly, int vzorku)
         {
             string cesta = Path.Combine(Path.GetTempPath(), "ton-" + Guid.NewGuid() + ".wav");
-            int blok = kanaly * bity / 8;
+            int blok = kanaly * 2;
             using (BinaryWriter w = new BinaryWriter(File.Create(cesta)))
             {
                 w.Write("RIFF".ToCharArray());
@@ -25,7 +25,7 @@ namespace GoldVoice.Tests
                 w.Write(44100);
                 w.Write(44100 * blok);
                 w.Write((short)blok);
-                w.Write((short)bity);
+                w.Write((short)16);
                 w.Write("data".ToCharArray());
                 w.Write(vzorku * blok);
                 for (int i = 0; i < vzorku * kanaly; i++)
@@ -36,99 +36,78 @@ namespace GoldVoice.Tests
             return cesta;
         }
 
-        private static void Importovat(Formular f, string cesta)
+        /// <summary>
+        /// Zapise WAV, importuje ho pres Soubor > Import WAV do noveho Form1, spusti test a soubor smaze.
+        /// </summary>
+        private static void SImportem(int kanaly, int vzorku, Action<Formular, string> test)
         {
-            f.ObsluhaSDialogem("id1_sImportWAV_click", f.Pole<OpenFileDialog>("id02_importWAV_Dialog"), cesta);
+            string cesta = ZapsatWav(kanaly, vzorku);
+            try
+            {
+                using (Formular f = new Formular())
+                {
+                    f.ObsluhaSDialogem("id1_sImportWAV_click", f.Pole<OpenFileDialog>("id02_importWAV_Dialog"), cesta);
+                    test(f, cesta);
+                }
+            }
+            finally
+            {
+                File.Delete(cesta);
+            }
         }
 
         [Fact]
         public void ImportWavUkazeUdajeAOtevrePanel()
         {
-            string cesta = ZapsatWav(1, 16, 5000);
-            try
+            SImportem(1, 5000, (f, cesta) =>
             {
-                using (Formular f = new Formular())
-                {
-                    Importovat(f, cesta);
-                    Assert.True(f.Pole<Panel>("id02_pnl_001").Enabled);
-                    Assert.Equal(Path.GetFileName(cesta), f.Pole<Label>("id02_lbl_001e").Text);
-                    Assert.Equal("10KB", f.Pole<Label>("id02_lbl_002e").Text);
-                    Assert.Equal("16", f.Pole<Label>("id02_lbl_003e").Text);
-                    Assert.Equal("44100", f.Pole<Label>("id02_lbl_004e").Text);
-                }
-            }
-            finally
-            {
-                File.Delete(cesta);
-            }
+                Assert.True(f.Pole<Panel>("id02_pnl_001").Enabled);
+                Assert.Equal(Path.GetFileName(cesta), f.Pole<Label>("id02_lbl_001e").Text);
+                Assert.Equal("10KB", f.Pole<Label>("id02_lbl_002e").Text);
+                Assert.Equal("16", f.Pole<Label>("id02_lbl_003e").Text);
+                Assert.Equal("44100", f.Pole<Label>("id02_lbl_004e").Text);
+            });
         }
 
         [Fact]
         public void WavVJinemFormatuPanelNeotevre()
         {
-            string stereo = ZapsatWav(2, 16, 5000);
-            try
+            SImportem(2, 5000, (f, stereo) =>
             {
-                using (Formular f = new Formular())
-                {
-                    Importovat(f, stereo);
-                    Assert.False(f.Pole<Panel>("id02_pnl_001").Enabled);
-                    Assert.Equal("-", f.Pole<Label>("id02_lbl_003e").Text);
-                }
-            }
-            finally
-            {
-                File.Delete(stereo);
-            }
+                Assert.False(f.Pole<Panel>("id02_pnl_001").Enabled);
+                Assert.Equal("-", f.Pole<Label>("id02_lbl_003e").Text);
+            });
         }
 
         [Fact]
         public void AnalyzaWavPojmenujeTon()
         {
-            string cesta = ZapsatWav(1, 16, 180000);
-            try
+            SImportem(1, 180000, (f, cesta) =>
             {
-                using (Formular f = new Formular())
-                {
-                    Importovat(f, cesta);
-                    f.Obsluha("button13_Click");
+                f.Obsluha("button13_Click");
 
-                    string[] noty = Formular.RadkyVysledku(1);
-                    Assert.Contains(Path.GetFileName(cesta), noty[0]);
-                    // 43 bloku po 8192 bajtech
-                    for (int k = 1; k <= 43; k++)
-                    {
-                        Assert.Equal(k + "\ta1", noty[5 + k].Split('\t')[0] + "\t" + noty[5 + k].Split('\t')[2]);
-                    }
+                string[] noty = Formular.RadkyVysledku(1);
+                Assert.Contains(Path.GetFileName(cesta), noty[0]);
+                // 43 bloku po 8192 bajtech
+                for (int k = 1; k <= 43; k++)
+                {
+                    Assert.Equal(k + "\ta1", noty[5 + k].Split('\t')[0] + "\t" + noty[5 + k].Split('\t')[2]);
                 }
-            }
-            finally
-            {
-                File.Delete(cesta);
-            }
+            });
         }
 
         [Fact]
         public void SmazaniVratiUdajeAZavrePanel()
         {
-            string cesta = ZapsatWav(1, 16, 5000);
-            try
+            SImportem(1, 5000, (f, cesta) =>
             {
-                using (Formular f = new Formular())
+                f.Obsluha("button12_Click");
+                Assert.False(f.Pole<Panel>("id02_pnl_001").Enabled);
+                foreach (string popisek in new[] { "id02_lbl_001e", "id02_lbl_002e", "id02_lbl_003e", "id02_lbl_004e" })
                 {
-                    Importovat(f, cesta);
-                    f.Obsluha("button12_Click");
-                    Assert.False(f.Pole<Panel>("id02_pnl_001").Enabled);
-                    foreach (string popisek in new[] { "id02_lbl_001e", "id02_lbl_002e", "id02_lbl_003e", "id02_lbl_004e" })
-                    {
-                        Assert.Equal("-", f.Pole<Label>(popisek).Text);
-                    }
+                    Assert.Equal("-", f.Pole<Label>(popisek).Text);
                 }
-            }
-            finally
-            {
-                File.Delete(cesta);
-            }
+            });
         }
     }
 }
