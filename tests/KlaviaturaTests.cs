@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -94,6 +95,12 @@ namespace GoldVoice.Tests
                 f.Obsluha("id09_klv_013_Move", mys);
                 Assert.Same(f.Pole<Bitmap>("ss_c"), ton.BackgroundImage);
                 Assert.Same(f.Pole<Bitmap>("ss_y1"), oktava.BackgroundImage);
+
+                // klavesa 50 (cis, ss_y4) pres MouseMove prvku, jak ho zapojuje formular
+                typeof(Control).GetMethod("OnMouseMove", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(f.Pole<Label>("id09_klv_050"), new object[] { mys });
+                Assert.Same(f.Pole<Bitmap>("ss_cis"), ton.BackgroundImage);
+                Assert.Same(f.Pole<Bitmap>("ss_y4"), oktava.BackgroundImage);
 
                 f.Obsluha("panel1_Move", mys);
                 Assert.Same(f.Pole<Bitmap>("ss_x"), ton.BackgroundImage);

@@ -1737,6 +1737,126 @@ namespace _14_4_2011
 			id09_pb_002.Refresh();
 		}
 
+		private void id09_klv_046_Move(object sender, MouseEventArgs e)
+		{
+			id09_pb_001.BackgroundImage = ss_a;
+			id09_pb_001.Refresh();
+			id09_pb_002.BackgroundImage = ss_y3;
+			id09_pb_002.Refresh();
+		}
+
+		private void id09_klv_047_Move(object sender, MouseEventArgs e)
+		{
+			id09_pb_001.BackgroundImage = ss_ais;
+			id09_pb_001.Refresh();
+			id09_pb_002.BackgroundImage = ss_y3;
+			id09_pb_002.Refresh();
+		}
+
+		private void id09_klv_048_Move(object sender, MouseEventArgs e)
+		{
+			id09_pb_001.BackgroundImage = ss_h;
+			id09_pb_001.Refresh();
+			id09_pb_002.BackgroundImage = ss_y3;
+			id09_pb_002.Refresh();
+		}
+
+		private void id09_klv_049_Move(object sender, MouseEventArgs e)
+		{
+			id09_pb_001.BackgroundImage = ss_c;
+			id09_pb_001.Refresh();
+			id09_pb_002.BackgroundImage = ss_y4;
+			id09_pb_002.Refresh();
+		}
+
+		private void id09_klv_050_Move(object sender, MouseEventArgs e)
+		{
+			id09_pb_001.BackgroundImage = ss_cis;
+			id09_pb_001.Refresh();
+			id09_pb_002.BackgroundImage = ss_y4;
+			id09_pb_002.Refresh();
+		}
+
+		private void id09_klv_051_Move(object sender, MouseEventArgs e)
+		{
+			id09_pb_001.BackgroundImage = ss_d;
+			id09_pb_001.Refresh();
+			id09_pb_002.BackgroundImage = ss_y4;
+			id09_pb_002.Refresh();
+		}
+
+		private void id09_klv_052_Move(object sender, MouseEventArgs e)
+		{
+			id09_pb_001.BackgroundImage = ss_dis;
+			id09_pb_001.Refresh();
+			id09_pb_002.BackgroundImage = ss_y4;
+			id09_pb_002.Refresh();
+		}
+
+		private void id09_klv_053_Move(object sender, MouseEventArgs e)
+		{
+			id09_pb_001.BackgroundImage = ss_e;
+			id09_pb_001.Refresh();
+			id09_pb_002.BackgroundImage = ss_y4;
+			id09_pb_002.Refresh();
+		}
+
+		private void id09_klv_054_Move(object sender, MouseEventArgs e)
+		{
+			id09_pb_001.BackgroundImage = ss_f;
+			id09_pb_001.Refresh();
+			id09_pb_002.BackgroundImage = ss_y4;
+			id09_pb_002.Refresh();
+		}
+
+		private void id09_klv_055_Move(object sender, MouseEventArgs e)
+		{
+			id09_pb_001.BackgroundImage = ss_fis;
+			id09_pb_001.Refresh();
+			id09_pb_002.BackgroundImage = ss_y4;
+			id09_pb_002.Refresh();
+		}
+
+		private void id09_klv_056_Move(object sender, MouseEventArgs e)
+		{
+			id09_pb_001.BackgroundImage = ss_g;
+			id09_pb_001.Refresh();
+			id09_pb_002.BackgroundImage = ss_y4;
+			id09_pb_002.Refresh();
+		}
+
+		private void id09_klv_057_Move(object sender, MouseEventArgs e)
+		{
+			id09_pb_001.BackgroundImage = ss_gis;
+			id09_pb_001.Refresh();
+			id09_pb_002.BackgroundImage = ss_y4;
+			id09_pb_002.Refresh();
+		}
+
+		private void id09_klv_058_Move(object sender, MouseEventArgs e)
+		{
+			id09_pb_001.BackgroundImage = ss_a;
+			id09_pb_001.Refresh();
+			id09_pb_002.BackgroundImage = ss_y4;
+			id09_pb_002.Refresh();
+		}
+
+		private void id09_klv_059_Move(object sender, MouseEventArgs e)
+		{
+			id09_pb_001.BackgroundImage = ss_ais;
+			id09_pb_001.Refresh();
+			id09_pb_002.BackgroundImage = ss_y4;
+			id09_pb_002.Refresh();
+		}
+
+		private void id09_klv_060_Move(object sender, MouseEventArgs e)
+		{
+			id09_pb_001.BackgroundImage = ss_h;
+			id09_pb_001.Refresh();
+			id09_pb_002.BackgroundImage = ss_y4;
+			id09_pb_002.Refresh();
+		}
+
 		//metody casovacu pro metronom
 		private void id06_tm_001_Tick(object sender, EventArgs e)
 		{
@@ -2293,6 +2413,7 @@ namespace _14_4_2011
 			this.id09_klv_059.Name = "id09_klv_059";
 			this.id09_klv_059.Size = new System.Drawing.Size(9, 68);
 			this.id09_klv_059.TabIndex = 76;
+			this.id09_klv_059.MouseMove += new System.Windows.Forms.MouseEventHandler(this.id09_klv_059_Move);
 			this.id09_klv_059.Click += new System.EventHandler(this.id09_klv_059_Click);
 			// 
 			// id09_klv_057
@@ -2304,6 +2425,7 @@ namespace _14_4_2011
 			this.id09_klv_057.Name = "id09_klv_057";
 			this.id09_klv_057.Size = new System.Drawing.Size(9, 68);
 			this.id09_klv_057.TabIndex = 75;
+			this.id09_klv_057.MouseMove += new System.Windows.Forms.MouseEventHandler(this.id09_klv_057_Move);
 			this.id09_klv_057.Click += new System.EventHandler(this.id09_klv_057_Click);
 			// 
 			// id09_klv_055
@@ -2315,6 +2437,7 @@ namespace _14_4_2011
 			this.id09_klv_055.Name = "id09_klv_055";
 			this.id09_klv_055.Size = new System.Drawing.Size(9, 68);
 			this.id09_klv_055.TabIndex = 72;
+			this.id09_klv_055.MouseMove += new System.Windows.Forms.MouseEventHandler(this.id09_klv_055_Move);
 			this.id09_klv_055.Click += new System.EventHandler(this.id09_klv_055_Click);
 			// 
 			// id09_klv_052
@@ -2326,6 +2449,7 @@ namespace _14_4_2011
 			this.id09_klv_052.Name = "id09_klv_052";
 			this.id09_klv_052.Size = new System.Drawing.Size(9, 68);
 			this.id09_klv_052.TabIndex = 71;
+			this.id09_klv_052.MouseMove += new System.Windows.Forms.MouseEventHandler(this.id09_klv_052_Move);
 			this.id09_klv_052.Click += new System.EventHandler(this.id09_klv_052_Click);
 			// 
 			// id09_klv_050
@@ -2337,6 +2461,7 @@ namespace _14_4_2011
 			this.id09_klv_050.Name = "id09_klv_050";
 			this.id09_klv_050.Size = new System.Drawing.Size(9, 68);
 			this.id09_klv_050.TabIndex = 70;
+			this.id09_klv_050.MouseMove += new System.Windows.Forms.MouseEventHandler(this.id09_klv_050_Move);
 			this.id09_klv_050.Click += new System.EventHandler(this.id09_klv_050_Click);
 			// 
 			// id09_klv_047
@@ -2348,6 +2473,7 @@ namespace _14_4_2011
 			this.id09_klv_047.Name = "id09_klv_047";
 			this.id09_klv_047.Size = new System.Drawing.Size(9, 68);
 			this.id09_klv_047.TabIndex = 69;
+			this.id09_klv_047.MouseMove += new System.Windows.Forms.MouseEventHandler(this.id09_klv_047_Move);
 			this.id09_klv_047.Click += new System.EventHandler(this.id09_klv_047_Click);
 			// 
 			// id09_klv_045
@@ -2592,6 +2718,7 @@ namespace _14_4_2011
 			this.id09_klv_060.Name = "id09_klv_060";
 			this.id09_klv_060.Size = new System.Drawing.Size(17, 92);
 			this.id09_klv_060.TabIndex = 49;
+			this.id09_klv_060.MouseMove += new System.Windows.Forms.MouseEventHandler(this.id09_klv_060_Move);
 			this.id09_klv_060.Click += new System.EventHandler(this.id09_klv_060_Click);
 			// 
 			// id09_klv_056
@@ -2603,6 +2730,7 @@ namespace _14_4_2011
 			this.id09_klv_056.Name = "id09_klv_056";
 			this.id09_klv_056.Size = new System.Drawing.Size(16, 92);
 			this.id09_klv_056.TabIndex = 48;
+			this.id09_klv_056.MouseMove += new System.Windows.Forms.MouseEventHandler(this.id09_klv_056_Move);
 			this.id09_klv_056.Click += new System.EventHandler(this.id09_klv_056_Click);
 			// 
 			// id09_klv_054
@@ -2614,6 +2742,7 @@ namespace _14_4_2011
 			this.id09_klv_054.Name = "id09_klv_054";
 			this.id09_klv_054.Size = new System.Drawing.Size(16, 92);
 			this.id09_klv_054.TabIndex = 46;
+			this.id09_klv_054.MouseMove += new System.Windows.Forms.MouseEventHandler(this.id09_klv_054_Move);
 			this.id09_klv_054.Click += new System.EventHandler(this.id09_klv_054_Click);
 			// 
 			// id09_klv_053
@@ -2625,6 +2754,7 @@ namespace _14_4_2011
 			this.id09_klv_053.Name = "id09_klv_053";
 			this.id09_klv_053.Size = new System.Drawing.Size(16, 92);
 			this.id09_klv_053.TabIndex = 45;
+			this.id09_klv_053.MouseMove += new System.Windows.Forms.MouseEventHandler(this.id09_klv_053_Move);
 			this.id09_klv_053.Click += new System.EventHandler(this.id09_klv_053_Click);
 			// 
 			// id09_klv_051
@@ -2636,6 +2766,7 @@ namespace _14_4_2011
 			this.id09_klv_051.Name = "id09_klv_051";
 			this.id09_klv_051.Size = new System.Drawing.Size(16, 92);
 			this.id09_klv_051.TabIndex = 44;
+			this.id09_klv_051.MouseMove += new System.Windows.Forms.MouseEventHandler(this.id09_klv_051_Move);
 			this.id09_klv_051.Click += new System.EventHandler(this.id09_klv_051_Click);
 			// 
 			// id09_klv_049
@@ -2647,6 +2778,7 @@ namespace _14_4_2011
 			this.id09_klv_049.Name = "id09_klv_049";
 			this.id09_klv_049.Size = new System.Drawing.Size(16, 92);
 			this.id09_klv_049.TabIndex = 43;
+			this.id09_klv_049.MouseMove += new System.Windows.Forms.MouseEventHandler(this.id09_klv_049_Move);
 			this.id09_klv_049.Click += new System.EventHandler(this.id09_klv_049_Click);
 			// 
 			// id09_klv_048
@@ -2658,6 +2790,7 @@ namespace _14_4_2011
 			this.id09_klv_048.Name = "id09_klv_048";
 			this.id09_klv_048.Size = new System.Drawing.Size(16, 92);
 			this.id09_klv_048.TabIndex = 42;
+			this.id09_klv_048.MouseMove += new System.Windows.Forms.MouseEventHandler(this.id09_klv_048_Move);
 			this.id09_klv_048.Click += new System.EventHandler(this.id09_klv_048_Click);
 			// 
 			// id09_klv_046
@@ -2669,6 +2802,7 @@ namespace _14_4_2011
 			this.id09_klv_046.Name = "id09_klv_046";
 			this.id09_klv_046.Size = new System.Drawing.Size(16, 92);
 			this.id09_klv_046.TabIndex = 41;
+			this.id09_klv_046.MouseMove += new System.Windows.Forms.MouseEventHandler(this.id09_klv_046_Move);
 			this.id09_klv_046.Click += new System.EventHandler(this.id09_klv_046_Click);
 			// 
 			// id09_klv_044
@@ -2998,6 +3132,7 @@ namespace _14_4_2011
 			this.id09_klv_058.Name = "id09_klv_058";
 			this.id09_klv_058.Size = new System.Drawing.Size(16, 92);
 			this.id09_klv_058.TabIndex = 74;
+			this.id09_klv_058.MouseMove += new System.Windows.Forms.MouseEventHandler(this.id09_klv_058_Move);
 			this.id09_klv_058.Click += new System.EventHandler(this.id09_klv_058_Click);
 			// 
 			// id09_pb_001
