@@ -70,6 +70,9 @@ namespace GoldVoice.Tests
                 Assert.Equal(100, f.Pole<int>("posunuti"));
                 Assert.Equal(vyska + 100, pictureBox1.Height);
                 Assert.Equal(300, Platno(f).Height);
+                // nejnovejsi radek, spodnich 100 px platna, je v panelu videt
+                Panel panel3 = f.Pole<Panel>("panel3");
+                Assert.InRange(pictureBox1.Bottom - 100, 0, panel3.ClientSize.Height - 100);
                 // nota z radku 1 zustala: klavesa 1 ma hlavicku na y 86
                 Assert.Equal(Color.Black.ToArgb(), Platno(f).GetPixel(100 + 4 * 27 + 12, 86).ToArgb());
                 // kurzor v radku 2

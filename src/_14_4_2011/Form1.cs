@@ -274,8 +274,9 @@ namespace _14_4_2011
 					aktualniPozadi = platno.VlozitHlavniKurzor(aktualniPozadi, posunuti, true, typNoty, aktualniRadek, pictureBox1.Height / 100 - 1);
 					pictureBox1.BackgroundImage = aktualniPozadi;
 					pictureBox1.Refresh();
-					// Scrolls panel3 to the bottom so a newly added row is in view.
-					panel3.VerticalScroll.Value = panel3.VerticalScroll.Maximum;
+					// Scrolls panel3 to the last position its scroll bar reaches, so the newest row, at
+					// the bottom, is in view.
+					panel3.VerticalScroll.Value = panel3.VerticalScroll.Maximum - panel3.VerticalScroll.LargeChange + 1;
 				}
 			}
 			else if (e.KeyCode.ToString() == "Delete")
