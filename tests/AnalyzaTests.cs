@@ -26,6 +26,18 @@ namespace GoldVoice.Tests
         }
 
         [Fact]
+        public void TichoNemaZadnouFrekvenci()
+        {
+            PitchAnalyzer analyza = new PitchAnalyzer();
+            analyza.vzorkovaciFrekvence = 44100;
+            analyza.minimalniFrekvence = 60;
+            analyza.maximalniFrekvence = 4000;
+            analyza.data = new double[8192];
+            analyza.NajitZakladniFrekvenci();
+            Assert.Equal(0, analyza.frekvence);
+        }
+
+        [Fact]
         public void NazevTonuAOdchylkaPodNadAMimoRozsah()
         {
             PitchAnalyzer analyza = new PitchAnalyzer();

@@ -188,9 +188,11 @@ namespace zvukovaAnalyza
             xMaxID = Math.Min(spektrum.Length, maxST);
             int intervalST = xMaxID - xMinID;
             pozicePiku = NajitPozicePiku(odmocnina, xMinID, intervalST);
+            // A peak at the lowest bin of the range gives no pitch: the result is 0.
             if (Array.IndexOf(pozicePiku,xMinID)>=0)
             {
                 frekvence = 0;
+                return;
             }
             
             // The compare window is one period of the lowest frequency, in samples: 44100 / 80 =
