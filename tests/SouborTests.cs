@@ -61,6 +61,17 @@ namespace GoldVoice.Tests
                 Assert.Equal("abc", o.getNazev);
                 Assert.Equal(300, o.getTempo);
                 Assert.Equal(new[] { 2, 7 }, new[] { o.getNoty[0, 0], o.getNoty[0, 1] });
+
+                // pismeno nad kodem 255 je jeden bajt '?'
+                s.ulozSoubor(cesta, new int[,] { { 2, 7 } }, "Čj", 4, 4, 300);
+                Assert.Equal(new byte[] { 71, 86, 79, 49, 17, 0, 0, 0, 4, 0, 4, 0, 44, 1, 63, 106, 2, 7 }, File.ReadAllBytes(cesta));
+
+                // chyby cteni a zapisu dostane volajici
+                using (new FileStream(cesta, FileMode.Open, FileAccess.Read, FileShare.None))
+                {
+                    Assert.ThrowsAny<IOException>(() => new souborInfo.soubor().otevriSoubor(cesta));
+                }
+                Assert.ThrowsAny<IOException>(() => s.ulozSoubor(Path.Combine(cesta + ".chybi", "a.gvo"), new int[,] { { 2, 7 } }, "abc", 4, 4, 300));
             }
             finally
             {

@@ -372,7 +372,14 @@ namespace _14_4_2011
 			}
 
 			souborInfo.soubor s = new souborInfo.soubor();
-			s.ulozSoubor(nazevSouboru, poleTypuNot, nazev, 4, 4, tempoCviceni);
+			try
+			{
+				s.ulozSoubor(nazevSouboru, poleTypuNot, nazev, 4, 4, tempoCviceni);
+			}
+			catch (Exception ex) //soubor se neulozil
+			{
+				MessageBox.Show(ex.Message, "Uložit GVO soubor");
+			}
 		}
 
 		//otevrit soubor *.gvo a nacteni jeho dat
@@ -392,7 +399,15 @@ namespace _14_4_2011
 			if (soubor != "")
 			{
 				souborInfo.soubor s = new souborInfo.soubor();
-				s.otevriSoubor(soubor);
+				try
+				{
+					s.otevriSoubor(soubor);
+				}
+				catch (Exception ex) //soubor se nepodarilo precist
+				{
+					MessageBox.Show(ex.Message, openFileDialog1.Title);
+					return;
+				}
 
 				textBox2.Text = s.getNazev;
 				textBox4.Text = s.getTempo.ToString();

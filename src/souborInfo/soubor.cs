@@ -144,7 +144,8 @@ namespace souborInfo
             tempoT.Append(prevod10na2ulozeni2(tempo));
             for (int i = 0; i < ulozJmeno.Length; i++)
             {
-                name.Append(prevod10na2Int(Convert.ToInt32(ulozJmeno[i])));
+                // One byte per character: a letter above code 255 is written as '?'.
+                name.Append(prevod10na2Int(Convert.ToInt32(ulozJmeno[i] > 255 ? '?' : ulozJmeno[i])));
             }
             // The stored address points at the first pitch byte, not the first data byte, because
             // each row is written as length then pitch. For example, the name "abc" gives 3 + 15 =
@@ -202,7 +203,8 @@ namespace souborInfo
             }
             catch
             {
-
+                // The caller learns that the file was not saved.
+                throw;
 			}
             finally
             {
@@ -221,7 +223,7 @@ namespace souborInfo
             FileStream fs = null;
             try
             {
-                fs = new FileStream(cesta, FileMode.Open);
+                fs = new FileStream(cesta, FileMode.Open, FileAccess.Read);
                 using (BinaryReader reader = new BinaryReader(fs))
                 {
                     data = new byte[getVelikostSouboru];
@@ -234,11 +236,15 @@ namespace souborInfo
             }
             catch
             {
-
+                // Nothing is parsed from a file that could not be read; the caller gets the error.
+                throw;
 			}
             finally
             {
-                fs.Close();
+                if (fs != null)
+                {
+                    fs.Close();
+                }
             }
 
             #region Rozdeleni informaci ze souboru
@@ -254,8 +260,9 @@ namespace souborInfo
             {
                 getNazev += ((char)data[i]).ToString();
             }
-            // Room for 80 rows. Rows not present in the file stay zero.
-            getNoty = new int[80, 2];
+            // Room for every row of the file, and at least for the 12 rows of 32 slots that the
+            // form holds. Rows not present in the file stay zero.
+            getNoty = new int[Math.Max(12 * 32, (getVelikostSouboru - adresaDat + 1) / 2), 2];
             for (int i = adresaDat; i < getVelikostSouboru; i += 2)
             {
                 // Row index is (i - adresaDat) / 2, with the pitch at byte i and the length just
