@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 using _14_4_2011;
@@ -36,20 +37,31 @@ namespace GoldVoice.Tests
         }
 
         /// <summary>
-        /// Spusti obsluhu, ktera otevira dialog; az se dialog ukaze, vyplni jeho FileName a zavre ho.
+        /// Spusti obsluhu, ktera otevira dialog; az se dialog ukaze, vyplni jeho FileName (null ho
+        /// necha, jako kdyz uzivatel dialog zrusi) a zavre ho. Vrati titulky hlaseni, ktera se
+        /// ukazala po dialogu a ktera take zavre.
         /// </summary>
-        public void ObsluhaSDialogem(string nazev, FileDialog dialog, string soubor)
+        public List<string> ObsluhaSDialogem(string nazev, FileDialog dialog, string soubor)
         {
+            List<string> hlaseni = new List<string>();
+            bool dialogZavren = false;
             Timer casovac = new Timer();
             casovac.Interval = 200;
             casovac.Tick += delegate
             {
-                casovac.Stop();
-                dialog.FileName = soubor;
                 foreach (Form okno in new System.Collections.ArrayList(Application.OpenForms))
                 {
                     if (okno.Modal)
                     {
+                        if (dialogZavren)
+                        {
+                            hlaseni.Add(okno.Text);
+                        }
+                        else if (soubor != null)
+                        {
+                            dialog.FileName = soubor;
+                        }
+                        dialogZavren = true;
                         okno.Close();
                     }
                 }
@@ -57,6 +69,7 @@ namespace GoldVoice.Tests
             casovac.Start();
             Obsluha(nazev);
             casovac.Dispose();
+            return hlaseni;
         }
 
         /// <summary>

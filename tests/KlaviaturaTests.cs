@@ -31,6 +31,15 @@ namespace GoldVoice.Tests
                 Assert.Equal(new[] { 1, 50 }, new[] { noty[1, 0], noty[1, 1] });
                 // nota zustava i po posunu kurzoru
                 Assert.Equal(Color.Black.ToArgb(), Platno(f).GetPixel(112, 52).ToArgb());
+
+                // nota na zacatku radku 2 ma pozici 32 a noty radku 1 neprepise
+                for (int i = 1; i <= 31; i++)
+                {
+                    f.Klavesa(Keys.Right);
+                }
+                f.Obsluha("id09_klv_020_Click");
+                noty = f.Pole<int[,]>("poleTypuNot");
+                Assert.Equal(new[] { 1, 20, 1, 30 }, new[] { noty[32, 0], noty[32, 1], noty[0, 0], noty[0, 1] });
             }
         }
 

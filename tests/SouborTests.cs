@@ -19,9 +19,21 @@ namespace GoldVoice.Tests
                     f.Obsluha("id09_klv_030_Click");
                     f.Klavesa(Keys.Right);
                     f.Obsluha("id09_klv_047_Click");
+                    // radek 3, pozice 81: soubor ma vic nez 80 radku dat
+                    for (int i = 1; i <= 80; i++)
+                    {
+                        f.Klavesa(Keys.Right);
+                    }
+                    f.Obsluha("id09_klv_012_Click");
                     f.Pole<TextBox>("textBox2").Text = "Stupnice C";
                     f.Pole<TextBox>("textBox4").Text = "96";
                     f.ObsluhaSDialogem("uložitToolStripMenuItem_Click", f.Pole<SaveFileDialog>("saveFileDialog1"), cesta);
+
+                    // zruseny dialog neulozi nic, ani pod drivejsim jmenem
+                    byte[] ulozeno = File.ReadAllBytes(cesta);
+                    f.Obsluha("id09_klv_013_Click");
+                    f.ObsluhaSDialogem("uložitToolStripMenuItem_Click", f.Pole<SaveFileDialog>("saveFileDialog1"), null);
+                    Assert.Equal(ulozeno, File.ReadAllBytes(cesta));
                 }
                 using (Formular f = new Formular())
                 {
@@ -30,6 +42,7 @@ namespace GoldVoice.Tests
                     Assert.Equal("96", f.Pole<TextBox>("textBox4").Text);
                     int[,] noty = f.Pole<int[,]>("poleTypuNot");
                     Assert.Equal(new[] { 1, 30, 1, 47, 0, 1 }, new[] { noty[0, 0], noty[0, 1], noty[1, 0], noty[1, 1], noty[2, 0], noty[2, 1] });
+                    Assert.Equal(new[] { 1, 12 }, new[] { noty[81, 0], noty[81, 1] });
                 }
             }
             finally

@@ -19,10 +19,10 @@ namespace _14_4_2011
 	public class Form1 : Form
 	{
 		/// <summary>
-		/// One entry per slot. [i, 0] is the note type (1, 2, 4 or 8, with 0 for an empty slot) and
-		/// [i, 1] is the key number.
+		/// One entry per slot, 32 eighth slots to a row for the 12 rows the cursor reaches. [i, 0] is
+		/// the note type (1, 2, 4 or 8, with 0 for an empty slot) and [i, 1] is the key number.
 		/// </summary>
-		int[,] poleTypuNot = new int[80, 2];
+		int[,] poleTypuNot = new int[12 * 32, 2];
 		int tempo = 120;
 		string nazevCviceni = "Technicke cviceni 01";
 		string pomVypisText = "";
@@ -354,10 +354,17 @@ namespace _14_4_2011
 		private void uložitToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			saveFileDialog1.Filter = "Gold-voice Files (GVO) |*.gvo;";
+			// FileName is cleared first, so a cancelled dialog returns "" and nothing is saved.
+			saveFileDialog1.FileName = "";
 
 			saveFileDialog1.ShowDialog();
 
 			string nazevSouboru = saveFileDialog1.FileName;
+
+			if (nazevSouboru == "")
+			{
+				return;
+			}
             
 			//nazev a tempo z poli formulare, prazdne pole necha vychozi hodnotu
 			string nazev = nazevCviceni;
@@ -806,10 +813,11 @@ namespace _14_4_2011
 		//metoda pro ulozeni not do pole - platna
 		private void ulozeniNot()
 		{
-			// The slot index comes from the x position alone: posunuti 208 gives (208 - 100) / 27
-			// = 4. Column 1 gets the key number and column 0 the note type.
-			poleTypuNot[((posunuti - 100) / 27), 1] = id;
-			poleTypuNot[((posunuti - 100) / 27), 0] = typNoty;
+			// The slot index counts 32 slots for each earlier row, then the x position: posunuti
+			// 208 on row 2 gives 32 + (208 - 100) / 27 = 36. Column 1 gets the key number and
+			// column 0 the note type.
+			poleTypuNot[(aktualniRadek - 1) * 32 + (posunuti - 100) / 27, 1] = id;
+			poleTypuNot[(aktualniRadek - 1) * 32 + (posunuti - 100) / 27, 0] = typNoty;
 		}
 
 		#endregion
