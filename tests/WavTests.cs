@@ -8,7 +8,7 @@ namespace GoldVoice.Tests
     public class WavTests
     {
         /// <summary>
-        /// WAV soubor se 44bajtovou hlavickou a sinusem 440 Hz, 16 bitu
+        /// WAV soubor se 44bajtovou hlavickou a sinusem 440 Hz, po prvni sekunde 880 Hz, 16 bitu
         /// </summary>
         private static string ZapsatWav(int kanaly, int vzorku)
         {
@@ -30,7 +30,7 @@ namespace GoldVoice.Tests
                 w.Write(vzorku * blok);
                 for (int i = 0; i < vzorku * kanaly; i++)
                 {
-                    w.Write((short)(10000 * Math.Sin(2 * Math.PI * 440 * (i / kanaly) / 44100)));
+                    w.Write((short)(10000 * Math.Sin(2 * Math.PI * (i / kanaly < 44100 ? 440 : 880) * (i / kanaly) / 44100)));
                 }
             }
             return cesta;
@@ -70,28 +70,52 @@ namespace GoldVoice.Tests
         }
 
         [Fact]
-        public void WavVJinemFormatuPanelNeotevre()
+        public void WavVJinemFormatuNeboNecitelnyPanelZavre()
         {
-            SImportem(2, 5000, (f, stereo) =>
+            SImportem(1, 5000, (f, mono) =>
             {
+                OpenFileDialog dialog = f.Pole<OpenFileDialog>("id02_importWAV_Dialog");
+                string stereo = ZapsatWav(2, 5000);
+                try
+                {
+                    // soubor v jinem formatu po platnem: panel se zavre a udaje zmizi
+                    f.ObsluhaSDialogem("id1_sImportWAV_click", dialog, stereo);
+                    Assert.False(f.Pole<Panel>("id02_pnl_001").Enabled);
+                    Assert.Equal("-", f.Pole<Label>("id02_lbl_001e").Text);
+                    Assert.Equal("-", f.Pole<Label>("id02_lbl_003e").Text);
+                }
+                finally
+                {
+                    File.Delete(stereo);
+                }
+
+                // soubor, ktery nejde precist: hlaseni a panel zustane zavreny
+                f.ObsluhaSDialogem("id1_sImportWAV_click", dialog, mono);
+                using (new FileStream(mono, FileMode.Open, FileAccess.Read, FileShare.None))
+                {
+                    Assert.Equal(new[] { "Import WAV souboru" }, f.ObsluhaSDialogem("id1_sImportWAV_click", dialog, mono));
+                }
                 Assert.False(f.Pole<Panel>("id02_pnl_001").Enabled);
-                Assert.Equal("-", f.Pole<Label>("id02_lbl_003e").Text);
             });
         }
 
         [Fact]
         public void AnalyzaWavPojmenujeTon()
         {
-            SImportem(1, 180000, (f, cesta) =>
+            SImportem(1, 88200, (f, cesta) =>
             {
                 f.Obsluha("button13_Click");
 
                 string[] noty = Formular.RadkyVysledku(1);
                 Assert.Contains(Path.GetFileName(cesta), noty[0]);
-                // 43 bloku po 8192 bajtech
-                for (int k = 1; k <= 43; k++)
+                // 2 s: 10 celych bloku po 8192 vzorcich (0,186 s); blok 6 zacina pred prvni sekundou
+                Assert.Equal(6 + 10, noty.Length);
+                for (int k = 1; k <= 10; k++)
                 {
-                    Assert.Equal(k + "\ta1", noty[5 + k].Split('\t')[0] + "\t" + noty[5 + k].Split('\t')[2]);
+                    if (k != 6)
+                    {
+                        Assert.Equal(k + "\t" + (k < 6 ? "a1" : "a2"), noty[5 + k].Split('\t')[0] + "\t" + noty[5 + k].Split('\t')[2]);
+                    }
                 }
             });
         }

@@ -88,7 +88,8 @@ namespace _14_4_2011
 		Bitmap ss_y4;
 
         /// <summary>
-        /// Set only by otevritWavSoubor and cleared only by button12_Click.
+        /// Set only by otevritWavSoubor and cleared only by button12_Click, which otevritWavSoubor
+        /// also calls before it reads a file.
         /// </summary>
         bool otevrenyWavSoubor = false; //na zacatku neni otevren WAV soubor
 
@@ -622,9 +623,12 @@ namespace _14_4_2011
 		private void otevritWavSoubor(string adresa)
 		{
 			System.IO.FileStream fstrmReader = null;
+			// The earlier file is cleared first, as by Smazat, so a file that fails the checks
+			// below leaves the panel closed.
+			button12_Click(this, EventArgs.Empty);
 			try
 			{
-				fstrmReader = new System.IO.FileStream(adresa, System.IO.FileMode.Open);
+				fstrmReader = new System.IO.FileStream(adresa, System.IO.FileMode.Open, System.IO.FileAccess.Read);
 				nazevSouboru = System.IO.Path.GetFileName(adresa);
 				binWavSoubor = new byte[fstrmReader.Length];
 
@@ -671,7 +675,7 @@ namespace _14_4_2011
 					if (bitsPerSample == 16 && sampleRate == 44100 && NumChannels == 1)
 					{
 						// Only 16 bits per sample, 44100 Hz and one channel set the flag. Any
-						// other format leaves otevrenyWavSoubor unchanged.
+						// other format leaves it false.
 						otevrenyWavSoubor = true;
 					}
 
@@ -680,8 +684,9 @@ namespace _14_4_2011
 				{
 				}
 			}
-			catch 
+			catch (Exception ex) //soubor se nepodarilo precist
 			{
+				MessageBox.Show(ex.Message, id02_importWAV_Dialog.Title);
 			}
 			finally
 			{
@@ -741,25 +746,24 @@ namespace _14_4_2011
 			string vypis2 = "i\tt[s]\tnota\todch[%]\n";
 
 			//hlavni cyklus v kterem se znovu a znovu opakuje vytvoreni pole rr (o velikosti vzorku)
-			for (int k = 0; k <= 42; k++)
+			for (int k = 0; k < (binWavSoubor.Length - 44) / (2 * vz); k++)
 			{
-				// Sample data is read from byte 44 on, right after a 44-byte header. Blocks 0 to
-				// 42 are read, 8192 bytes each, so the file must hold at least 44 + 43 * 8192 =
-				// 352,300 bytes or the indexing throws.
-				int i = 44 + vz * k;
-				while (i < 44 + (vz * k) + vz)
+				// Sample data is read from byte 44 on, right after a 44-byte header. Each block
+				// holds vz samples of 2 bytes, and only the whole blocks that the file holds are
+				// read.
+				int i = 44 + 2 * vz * k;
+				while (i < 44 + (2 * vz * k) + 2 * vz)
 				{
-					// Two bytes form one sample, low byte first, read as unsigned: bytes 16 and
-					// 255 give 16 + 255 * 256 = 65296. The i += 2 step writes each block's 4096
-					// samples to every second position of rr.
-					rr[i - (44 + vz * k)] = (binWavSoubor[i] + binWavSoubor[i + 1] * 256);
+					// Two bytes form one signed sample, low byte first: bytes 16 and 255 give
+					// 16 + 255 * 256 - 65536 = -240. Each sample fills the next position of rr.
+					rr[(i - (44 + 2 * vz * k)) / 2] = (short)(binWavSoubor[i] + binWavSoubor[i + 1] * 256);
 
 					i += 2;
 				}
 				//vlastni zpracovani pomoci FFT
 				vypocty.data = rr;
 				vypocty.NajitZakladniFrekvenci();
-				d = vypocty.frekvence*2; //PRO TUHLE ZKOUSKU OPRAVDU VYCHAZI ZVOLNA GUITAR NA VSE OKTAVU VYS min. 261Hz
+				d = vypocty.frekvence;
 
 				vypocty.frekvenceTonu(d);
 
