@@ -1,5 +1,6 @@
 using System.Threading;
 using System.Windows.Forms;
+using _14_4_2011;
 using Xunit;
 
 namespace GoldVoice.Tests
@@ -49,7 +50,24 @@ namespace GoldVoice.Tests
                 Assert.InRange(double.Parse(radky[1].Split('\t')[1], System.Globalization.CultureInfo.CurrentCulture), 0.19, 0.35);
                 Assert.InRange(double.Parse(radky[2].Split('\t')[1], System.Globalization.CultureInfo.CurrentCulture), 0.39, 0.55);
                 Assert.DoesNotContain(radky, radek => radek.StartsWith("3"));
+
+                // druhe cviceni vypise jen sve uhozy
+                f.Obsluha("id06_but_003_Click");
+                f.Obsluha("id06_tm_003_Tick");
+                f.Obsluha("button11_Click");
+                Thread.Sleep(300);
+                f.Obsluha("button11_Click");
+                f.Obsluha("id06_tm_005_Tick");
+                f.Obsluha("id06_but_004_Click");
+                radky = Formular.RadkyVysledku(2);
+                Assert.Equal(2, radky.Length);
+                Assert.InRange(double.Parse(radky[1].Split('\t')[1], System.Globalization.CultureInfo.CurrentCulture), 0.29, 0.45);
             }
+
+            // vnitrni trida rytmika uklada casy od indexu 0
+            rytmika casy = new rytmika();
+            casy.snimatCasyRytmika(0);
+            casy.snimatCasyRytmika(1);
         }
     }
 }

@@ -527,9 +527,10 @@ namespace _14_4_2011
 				id02_cb_001.Items.Add(i.ToString());
 			}
 			// The second assignment wins, so the WAV tempo list starts at index 120, which is 180
-			// bpm. id06_cb_001 gets no default selection.
+			// bpm. The rhythm list starts at index 60, which is 120 bpm.
 			id02_cb_001.SelectedIndex = 60;
 			id02_cb_001.SelectedIndex = 120;
+			id06_cb_001.SelectedIndex = 60;
 		}
 
 		//tlacitko start zaznam MIC
@@ -1940,10 +1941,12 @@ namespace _14_4_2011
 		//tlacitka pro samotne cviceni rytmiky
 		private void id06_but_003_Click(object sender, EventArgs e)
 		{
-			if (id06_tb_001.Text != "")
+			// An empty box or text that is not a whole number is skipped.
+			if (int.TryParse(id06_tb_001.Text, out rytmikaPocetDob))
 			{
-				// Throws FormatException for non-numeric text. Only an empty box is skipped.
-				rytmikaPocetDob = System.Convert.ToInt32(id06_tb_001.Text);
+				//nove cviceni zacina bez uhozu predesleho
+				rytmikaPocitadlo = 0;
+				vysledek = "";
 				// Stores the list index, not the bpm.
 				rytmikaTempo = id06_cb_001.SelectedIndex;
 
@@ -1981,8 +1984,7 @@ namespace _14_4_2011
 			{
 				vysledek = vysledek + rytmikaPocitadlo + "\t" + Math.Round((double)rozdilCas / 10000000, 6) + "\n";
 			}
-			// rytmikaPocitadlo and vysledek keep growing across runs, because no method in this
-			// class clears them.
+			// rytmikaPocitadlo and vysledek are cleared when Start begins a new run.
 			rytmikaPocitadlo = rytmikaPocitadlo + 1;
 
 		}

@@ -37,6 +37,11 @@ namespace _14_4_2011
         /// <param name="i"></param>
         public void snimatCasyRytmika(int i)
         {
+            // The array grows to hold index i.
+            if (poleCasyRytmika == null || poleCasyRytmika.Length <= i)
+            {
+                Array.Resize(ref poleCasyRytmika, i + 1);
+            }
             // Index 0 keeps the absolute DateTime tick count, in 100 ns units. Each later index
             // stores the current ticks minus whatever is already in the previous slot.
             if (i > 0)
