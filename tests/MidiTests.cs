@@ -70,22 +70,25 @@ namespace GoldVoice.Tests
         public void MetronomHrajeTaktyCtyrDobNezaskrtnutaDobaMaHlasitost0()
         {
             metronom m = new metronom();
-            m.nastaveniMetronomu(true, false, true, true, 120, 1, 115, 100);
+            m.nastaveniMetronomu(true, false, true, true, 240, 1, 115, 100);
 
+            System.Diagnostics.Stopwatch cas = System.Diagnostics.Stopwatch.StartNew();
             string[] zpravy = ZpravyMidi(() =>
             {
                 m.prehratMetronom();
                 ((Thread)typeof(metronom).GetField("m", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(m)).Join();
             });
+            // 240 bpm: ctyri doby po 250 ms
+            Assert.InRange(cas.ElapsedMilliseconds, 950, 1500);
 
             string[] ocekavane =
             {
                 "midiOutOpen 0x00000000",
                 "midiOutShortMsg 0x000073C0",
-                "midiOutShortMsg 0x00963290", "midiOutShortMsg 0x00003280",
+                "midiOutShortMsg 0x007F3290", "midiOutShortMsg 0x00003280",
                 "midiOutShortMsg 0x00003290", "midiOutShortMsg 0x00003280",
-                "midiOutShortMsg 0x00963290", "midiOutShortMsg 0x00003280",
-                "midiOutShortMsg 0x00963290", "midiOutShortMsg 0x00003280",
+                "midiOutShortMsg 0x007F3290", "midiOutShortMsg 0x00003280",
+                "midiOutShortMsg 0x007F3290", "midiOutShortMsg 0x00003280",
             };
             Assert.Equal(ocekavane, new ArraySegment<string>(zpravy, 0, 10));
             Assert.Equal(11, zpravy.Length);

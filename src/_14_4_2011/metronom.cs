@@ -33,7 +33,7 @@ namespace _14_4_2011
         private static byte nastroj;
         private static byte nota;
         private static byte velocity;
-        private static byte duration;
+        private static int duration;
         #endregion Data
 
         #region Konstruktor
@@ -56,9 +56,9 @@ namespace _14_4_2011
             tempo = pTempo;
             pocetTaktu = pPocetTaktu;
             nastroj = pNastroj;
-            // Each beat takes two sleeps of this length, 500 ms in all, which is 120 beats per
-            // minute.
-            duration = 250;
+            // Each beat takes two sleeps of this length, 60000 / tempo ms in all: 250 ms each at
+            // 120 beats per minute.
+            duration = 30000 / tempo;
             nota = 50;
             // The playback loop sets velocity again for every beat and replaces this value.
             velocity = pHlasitost;
@@ -81,14 +81,14 @@ namespace _14_4_2011
             {
                 for (int ii = 1; ii <= 4; ii++)
                 {
-                    // An unchecked beat gets velocity 0, and a note-on with zero velocity is
-                    // silent in MIDI.
+                    // A checked beat gets the highest MIDI velocity, 127. An unchecked beat gets
+                    // velocity 0, and a note-on with zero velocity is silent in MIDI.
                     switch (ii)
                     {
                         case 1:
                             if (doba1)
                             {
-                                velocity = 150;
+                                velocity = 127;
                             }
                             else
                             {
@@ -98,7 +98,7 @@ namespace _14_4_2011
                         case 2:
                             if (doba2)
                             {
-                                velocity = 150;
+                                velocity = 127;
                             }
                             else
                             {
@@ -108,7 +108,7 @@ namespace _14_4_2011
                         case 3:
                             if (doba3)
                             {
-                                velocity = 150;
+                                velocity = 127;
                             }
                             else
                             {
@@ -118,7 +118,7 @@ namespace _14_4_2011
                         case 4:
                             if (doba4)
                             {
-                                velocity = 150;
+                                velocity = 127;
                             }
                             else
                             {
@@ -141,7 +141,7 @@ namespace _14_4_2011
                     messageBytes[2] = 0;
                     UInt32 sendValue2 = BitConverter.ToUInt32(messageBytes, 0);
                     // The note-off comes after the second sleep, so the note sounds for the whole
-                    // 500 ms beat.
+                    // beat.
                     System.Threading.Thread.Sleep(duration);
                     midiOutShortMsg(outV, sendValue2);
                 }
