@@ -201,11 +201,6 @@ namespace souborInfo
                     writer.Close();
                 }
             }
-            catch
-            {
-                // The caller learns that the file was not saved.
-                throw;
-			}
             finally
             {
                 if (fs != null)
@@ -234,11 +229,6 @@ namespace souborInfo
                     reader.Close();
                 }
             }
-            catch
-            {
-                // Nothing is parsed from a file that could not be read; the caller gets the error.
-                throw;
-			}
             finally
             {
                 if (fs != null)
