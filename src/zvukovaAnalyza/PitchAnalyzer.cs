@@ -71,7 +71,7 @@ namespace zvukovaAnalyza
         private void bitovaInverze()
         {
             dataKomplex = new ComplexNumber[delkaData];
-            int bity, bit, invBity, bit2;
+            int bity, bit, invBity;
 
             for (int i = 0; i < data.Length; i++)
             {
@@ -88,8 +88,7 @@ namespace zvukovaAnalyza
                     invBity |= bit;
 
                 }
-                bit2 = invBity;
-                dataKomplex[bit2] = new ComplexNumber(data[i]);
+                dataKomplex[invBity] = new ComplexNumber(data[i]);
             }
         }
         /// <summary>
@@ -172,7 +171,7 @@ namespace zvukovaAnalyza
         {
             int minST, maxST;
             int[] pozicePiku;
-            int odmocnina = 5;
+            int pocetPiku = 5;
             int zacatekDat = 0;
             int xMinID, xMaxID;
             int minimkumID2;
@@ -187,7 +186,7 @@ namespace zvukovaAnalyza
             xMinID = Math.Max(0, minST);
             xMaxID = Math.Min(spektrum.Length, maxST);
             int intervalST = xMaxID - xMinID;
-            pozicePiku = NajitPozicePiku(odmocnina, xMinID, intervalST);
+            pozicePiku = NajitPozicePiku(pocetPiku, xMinID, intervalST);
             // A peak at the lowest bin of the range gives no pitch: the result is 0.
             if (Array.IndexOf(pozicePiku,xMinID)>=0)
             {
@@ -236,13 +235,13 @@ namespace zvukovaAnalyza
             // Keeps the pocetPiku largest bins of the range. It seeds with the first bins, then
             // replaces the current smallest whenever a larger bin appears. The result is not
             // sorted, and the range must hold at least pocetPiku bins.
-            int[] poleIntezit = new int[pocetPiku];
+            int[] polePozic = new int[pocetPiku];
             double[] poleAmplitud = new double[pocetPiku];
             double minSpectra;
             int minimumPoleSpektra = 0;
             for (int i = 0; i < pocetPiku; i++)
             {
-                poleIntezit[i] = i + minimumSpektra;
+                polePozic[i] = i + minimumSpektra;
                 poleAmplitud[i] = spektrum[i + minimumSpektra];
             }
             minSpectra = poleAmplitud[0];
@@ -259,7 +258,7 @@ namespace zvukovaAnalyza
             {
                     if (minSpectra < spektrum[i + minimumSpektra])
                     {
-                        poleAmplitud[minimumPoleSpektra] = spektrum[poleIntezit[minimumPoleSpektra] = i + minimumSpektra];
+                        poleAmplitud[minimumPoleSpektra] = spektrum[polePozic[minimumPoleSpektra] = i + minimumSpektra];
                         // After each replacement, scans again to find the new smallest kept value.
                         minimumPoleSpektra = 0;
                         minSpectra = poleAmplitud[minimumPoleSpektra];
@@ -272,7 +271,7 @@ namespace zvukovaAnalyza
                         }
                     }                
             }
-            return poleIntezit;
+            return polePozic;
         }
         /// <summary>
         /// Prohlizeni intervalu
