@@ -241,10 +241,10 @@ namespace souborInfo
             string verze;
             verze = ((char)data[0]).ToString()+((char)data[1]).ToString()+((char)data[2]).ToString()+((char)data[3]).ToString();
             // Reads the address low byte first, matching prevod10na2ulozeni4.
-            adresaDat = (int)data[7] * 256 * 256 * 256 + (int)data[6] * 256 * 256 + (int)data[5] * 256 + (int)data[4];
+            adresaDat = data[7] * 256 * 256 * 256 + data[6] * 256 * 256 + data[5] * 256 + data[4];
             // Tempo is read from bytes 12–13, low byte first. The takt bytes 8–11 are not read
             // here.
-            getTempo = (int)data[13] * 256 + (int)data[12];
+            getTempo = data[13] * 256 + data[12];
             // The name runs from byte 14 up to the first length byte at adresaDat - 1.
             for (int i = 14; i < adresaDat - 1; i++)
             {
