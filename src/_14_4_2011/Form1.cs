@@ -434,7 +434,7 @@ namespace _14_4_2011
 				// A new player is created on every click of the play button.
 				iPrehravacData = new prehravac();
 				// Passes this form so the player can call the ICallback methods below.
-				iPrehravacData.nastaveniPrehravani(this, poleTypuNot, 120, 1, 100, 0, 1);
+				iPrehravacData.nastaveniPrehravani(this, poleTypuNot, tempo, 1, 100, 0, 1);
 				iPrehravacData.startPrehravani();
 		}
 
@@ -583,16 +583,16 @@ namespace _14_4_2011
                 zvuk.frekvenceTonu(d);
 
                 //vytvoreni radku pro vypis do formu
-                vypis = vypis + (k + 1) + "\t" + Math.Round((8192.0 / sampleRate) * (k + 1), 5) + "\t" + d +
+                vypis = vypis + (k + 1) + "\t" + Math.Round(((double)velikostVzorku / sampleRate) * (k + 1), 5) + "\t" + d +
                     "\n";
-                vypis2 = vypis2 + (k + 1) + "\t" + Math.Round((8192.0 / sampleRate) * (k + 1), 5) + "\t" + 
+                vypis2 = vypis2 + (k + 1) + "\t" + Math.Round(((double)velikostVzorku / sampleRate) * (k + 1), 5) + "\t" + 
 						zvuk.oznaceniTonu + "\t" + zvuk.odchylkaOdZakladniFrekvence + "\n";
 
 
             }
 
-            frm.setTextBox(vypis, 44100, "xxx", 120, velikostVzorku);
-            frm.setTextBox2(vypis2, 44100, "xxx", 120, velikostVzorku);
+            frm.setTextBox(vypis, 44100, "xxx", tempo, velikostVzorku);
+            frm.setTextBox2(vypis2, 44100, "xxx", tempo, velikostVzorku);
 			
 		}
 
@@ -769,9 +769,9 @@ namespace _14_4_2011
 				vypocty.frekvenceTonu(d);
 
 				//vytvoreni radku pro vypis do formu
-				vypis = vypis + (k + 1) + "\t" + Math.Round((8192.0 / sampleRate) * (k + 1), 5) + "\t" + d +
+				vypis = vypis + (k + 1) + "\t" + Math.Round(((double)velikostVzorku / sampleRate) * (k + 1), 5) + "\t" + d +
 					"\n";
-				vypis2 = vypis2 + (k + 1) + "\t" + Math.Round((8192.0 / sampleRate) * (k + 1), 5) + "\t" +
+				vypis2 = vypis2 + (k + 1) + "\t" + Math.Round(((double)velikostVzorku / sampleRate) * (k + 1), 5) + "\t" +
 						vypocty.oznaceniTonu + "\t" + vypocty.odchylkaOdZakladniFrekvence + "\n";
 			}
 
